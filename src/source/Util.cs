@@ -20,7 +20,7 @@ namespace AlternatingMainMenuModule
             string sceneToReturn = "main_menu_a";
 
             // Path of SceneObj in this module. If it is not exists, use default scene.
-            string thisModuleSceneObj = BasePath.Name + $"Modules/AlternatingMainMenuModule/SceneObj/";
+            string thisModuleSceneObj = BasePath.Name + "Modules/AlternatingMainMenuModule/SceneObj/";
 
             // Check if directory exists
             if(Directory.Exists(thisModuleSceneObj))
